@@ -7,6 +7,139 @@ namespace ASP {
     public partial class passwords_shared_viewfailedresethistory_aspx : global::passwords_shared_viewfailedresethistory {
         
         /// <summary>
+        /// Opens the account type row's outer one-row table and its caption cell, like the other rows.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control100() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl(@"
+                <table cellpadding=""0"" cellspacing =""0"" style=""border: 0px;"">
+                    <tr>
+                        <td style=""vertical-align: top;"" class=""fieldColumn"">");
+            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 21848, 184, true);
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Caption of the account type row, bold through an inline style set after the skin.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControlAccountTypeLabel() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.AccountTypeLabel = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AccountTypeLabel";
+            @__ctrl.Text = "Account Type";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "font-weight: 700;");
+            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 22032, 106, false);
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Opens the first record cell and, inside it, a nested one-row table whose first cell holds
+        /// the account type icon.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control101() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl(@"</td>
+                        <td style=""vertical-align: top;"" class=""recordColumn"">
+                            <table cellpadding=""0"" cellspacing =""0"" style=""border: 0px;"">
+                            <tr>
+	                            <td style=""vertical-align: top;"">");
+            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 22138, 274, true);
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Icon slot before the first account type, built like AccountType2Image.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Image __BuildControlAccountType1Image() {
+            System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Image();
+            this.AccountType1Image = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AccountType1Image";
+            @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.AbsMiddle;
+            @__ctrl.ImageUrl = "~/images/spacer.gif";
+            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 22412, 105, false);
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Ends the icon cell and opens the cell that holds AccountType1, like control105.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control102() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl(@"&nbsp;</td>
+	                            <td style=""vertical-align: top;"">");
+            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 22517, 75, true);
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Holds the first account type value.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlAccountType1() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.AccountType1 = @__ctrl;
+            @__ctrl.ID = "AccountType1";
+            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 22592, 44, false);
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Closes the first nested table and its record cell, then opens the comparison icon cell.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control103() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl(@"</td>
+                            </tr>
+                            </table>
+                        </td>
+                        <td style=""vertical-align: top;"" class=""spacerColumn"">");
+            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 22636, 189, true);
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Comparison icon between the two account types, built like URLImage.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Image __BuildControlAccountTypeImage() {
+            System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Image();
+            this.AccountTypeImage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AccountTypeImage";
+            @__ctrl.ImageUrl = "~/images/compare_same.png";
+            @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.TextTop;
+            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 22825, 108, false);
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Opens the second record cell and its nested table, whose first cell holds AccountType2Image.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control104() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl(@"</td>
+                        <td style=""vertical-align: top;"" class=""recordColumn"">
+                            <table cellpadding=""0"" cellspacing =""0"" style=""border: 0px;"">
+                            <tr>
+	                            <td style=""vertical-align: top;"">");
+            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 22933, 274, true);
+            return @__ctrl;
+        }
+        
+        /// <summary>
         /// Icon slot before the second account type. It starts as spacer.gif, so any visible
         /// picture has to be put on ImageUrl after this runs. AbsMiddle centres it on the text
         /// line, unlike the TextTop used by the comparison icons. DebuggerNonUserCode makes the

@@ -13,6 +13,156 @@ namespace ASP {
 
     public partial class passwords_shared_viewfailedresethistory_aspx : global::passwords_shared_viewfailedresethistory {
         
+        private static bool @__initialized;
+        
+        private static object @__fileDependencies;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public passwords_shared_viewfailedresethistory_aspx() {
+            string[] dependencies;
+            // The "~/images/..." URLs of the page's images resolve against this path.
+            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/passwords/shared/viewfailedresethistory.aspx";
+            if ((global::ASP.passwords_shared_viewfailedresethistory_aspx.@__initialized == false)) {
+                dependencies = new string[1];
+                dependencies[0] = "~/passwords/shared/viewfailedresethistory.aspx";
+                global::ASP.passwords_shared_viewfailedresethistory_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
+                global::ASP.passwords_shared_viewfailedresethistory_aspx.@__initialized = true;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control2() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            // The doctype and the opening html element, before the page's head.
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n<!DOCTYPE html>\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n");
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 296, 68, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTitle @__BuildControl__control3() {
+            global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTitle();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("View Failed Reset History"));
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 391, 40, false });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control4() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            // Every row is its own table, so these shared widths are what line the rows' cells up.
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n    <style type=\"text/css\">\r\n        .fieldColumn { width: 120px; }\r\n        .recordColumn { width: 250px; }\r\n        .spacerColumn { width: 30px; text-align: center; }\r\n    </style>\r\n");
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 431, 186, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlHead @__BuildControlHead1() {
+            global::System.Web.UI.HtmlControls.HtmlHead @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlHead("head");
+            this.Head1 = @__ctrl;
+            @__ctrl.ID = "Head1";
+            global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control3();
+            global::System.Web.UI.LiteralControl @__ctrl2;
+            @__ctrl2 = this.@__BuildControl__control4();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(@__ctrl2);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 364, 6543, false });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control8() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            // Opens the body; control156 closes it.
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n<body>\r\n    ");
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 6907, 14, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control9() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n    ");
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 6953, 6, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadScriptManager @__BuildControlRadScriptManager1() {
+            global::Telerik.Web.UI.RadScriptManager @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadScriptManager();
+            this.RadScriptManager1 = @__ctrl;
+            @__ctrl.ID = "RadScriptManager1";
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 6959, 66, false });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control10() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n    ");
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 7025, 6, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadAjaxManager @__BuildControlRadAjaxManager1() {
+            global::Telerik.Web.UI.RadAjaxManager @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadAjaxManager();
+            this.RadAjaxManager1 = @__ctrl;
+            @__ctrl.ID = "RadAjaxManager1";
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 7031, 62, false });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control11() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            // Opens the table, row, cell and div around MainPanel; control141 closes them.
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n    <table>\r\n    <tr>\r\n    <td>\r\n    <div>\r\n        ");
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 7093, 54, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadAjaxPanel @__BuildControlMainPanel() {
+            global::Telerik.Web.UI.RadAjaxPanel @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadAjaxPanel();
+            this.MainPanel = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "MainPanel";
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1;
+            @__ctrl1 = this.__BuildControlAccountTypeDiv();
+            System.Web.UI.LiteralControl @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control107();
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl3;
+            @__ctrl3 = this.__BuildControlURLDiv();
+            System.Web.UI.LiteralControl @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control113();
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl5;
+            @__ctrl5 = this.__BuildControlPasswordDiv();
+            System.Web.UI.LiteralControl @__ctrl6;
+            @__ctrl6 = this.__BuildControl__control119();
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl7;
+            @__ctrl7 = this.__BuildControlExpiryDateDiv();
+            // The rows render in markup order: account type, URL, password, expiry date.
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(@__ctrl7);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 7147, 21503, false });
+            return @__ctrl;
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control141() {
             // Each builder creates one control, records it for the page inspector and returns it.
@@ -512,6 +662,18 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl4);
             @__ctrl5 = this.@__BuildControl__control156();
             @__parser.AddParsedSubObject(@__ctrl5);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void InitializeCulture() {
+            this.Culture = "auto";
+            this.UICulture = "auto";
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__PageInspector_SetTraceData(params object[] @__traceData) {
+            // Page Inspector is Visual Studio's design-time tool. It is not on these machines, so
+            // the trace data is handed on to nothing here.
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
