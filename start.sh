@@ -1,11 +1,13 @@
 #!/bin/sh
 # Starts the site: fastcgi-mono-server4 on 127.0.0.1:$FASTCGI_PORT behind nginx on
-# 127.0.0.1:$PORT (default 8080). Runs until stopped (Ctrl+C), then stops both servers.
+# 127.0.0.1:$PORT (default 8080), after creating site/App_Data/passwords.db from schema.sql
+# where there is none. Runs until stopped (Ctrl+C), then stops both servers.
 set -e
 cd "$(dirname "$0")"
 PORT=${PORT:-8080}
 FASTCGI_PORT=${FASTCGI_PORT:-$((PORT + 1))}
 SITE=$(pwd)/site
+[ -f site/App_Data/passwords.db ] || sqlite3 site/App_Data/passwords.db < site/App_Data/schema.sql
 RUN=$(mktemp -d)
 trap 'kill $SERVERS 2>/dev/null; rm -rf "$RUN"' EXIT
 trap 'exit 0' INT TERM

@@ -130,27 +130,78 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button @__BuildControlPreviousButton() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.PreviousButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PreviousButton";
+            @__ctrl.Text = "Previous";
+            @__ctrl.Click += new System.EventHandler(this.PreviousButton_Click);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 7213, 96, false });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control12() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("&nbsp;");
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 7309, 6, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button @__BuildControlNextButton() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.NextButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "NextButton";
+            @__ctrl.Text = "Next";
+            @__ctrl.Click += new System.EventHandler(this.NextButton_Click);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 7315, 84, false });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control13() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n            <br />\r\n            ");
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 7399, 34, true });
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadAjaxPanel @__BuildControlMainPanel() {
             global::Telerik.Web.UI.RadAjaxPanel @__ctrl;
             @__ctrl = new global::Telerik.Web.UI.RadAjaxPanel();
             this.MainPanel = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "MainPanel";
-            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1;
-            @__ctrl1 = this.__BuildControlAccountTypeDiv();
-            System.Web.UI.LiteralControl @__ctrl2;
-            @__ctrl2 = this.__BuildControl__control107();
-            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl3;
-            @__ctrl3 = this.__BuildControlURLDiv();
-            System.Web.UI.LiteralControl @__ctrl4;
-            @__ctrl4 = this.__BuildControl__control113();
+            global::System.Web.UI.WebControls.Button @__ctrl1;
+            @__ctrl1 = this.@__BuildControlPreviousButton();
+            global::System.Web.UI.LiteralControl @__ctrl2;
+            @__ctrl2 = this.@__BuildControl__control12();
+            global::System.Web.UI.WebControls.Button @__ctrl3;
+            @__ctrl3 = this.@__BuildControlNextButton();
+            global::System.Web.UI.LiteralControl @__ctrl4;
+            @__ctrl4 = this.@__BuildControl__control13();
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl5;
-            @__ctrl5 = this.__BuildControlPasswordDiv();
+            @__ctrl5 = this.__BuildControlAccountTypeDiv();
             System.Web.UI.LiteralControl @__ctrl6;
-            @__ctrl6 = this.__BuildControl__control119();
+            @__ctrl6 = this.__BuildControl__control107();
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl7;
-            @__ctrl7 = this.__BuildControlExpiryDateDiv();
-            // The rows render in markup order: account type, URL, password, expiry date.
+            @__ctrl7 = this.__BuildControlURLDiv();
+            System.Web.UI.LiteralControl @__ctrl8;
+            @__ctrl8 = this.__BuildControl__control113();
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl9;
+            @__ctrl9 = this.__BuildControlPasswordDiv();
+            System.Web.UI.LiteralControl @__ctrl10;
+            @__ctrl10 = this.__BuildControl__control119();
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl11;
+            @__ctrl11 = this.__BuildControlExpiryDateDiv();
+            // The Previous and Next buttons come first, then the rows in markup order: account
+            // type, URL, password, expiry date.
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(@__ctrl2);
@@ -159,6 +210,10 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl5);
             @__parser.AddParsedSubObject(@__ctrl6);
             @__parser.AddParsedSubObject(@__ctrl7);
+            @__parser.AddParsedSubObject(@__ctrl8);
+            @__parser.AddParsedSubObject(@__ctrl9);
+            @__parser.AddParsedSubObject(@__ctrl10);
+            @__parser.AddParsedSubObject(@__ctrl11);
             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 7147, 21503, false });
             return @__ctrl;
         }
