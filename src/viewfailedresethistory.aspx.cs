@@ -9,7 +9,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using System.Web.Profile;
     using System.Web.Routing;
-    using ASP;
 
     public partial class passwords_shared_viewfailedresethistory_aspx : global::passwords_shared_viewfailedresethistory {
         
@@ -21,7 +20,7 @@ namespace ASP {
         public passwords_shared_viewfailedresethistory_aspx() {
             string[] dependencies;
             // The "~/images/..." URLs of the page's images resolve against this path.
-            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/passwords/shared/viewfailedresethistory.aspx";
+            this.AppRelativeVirtualPath = "~/passwords/shared/viewfailedresethistory.aspx";
             if ((global::ASP.passwords_shared_viewfailedresethistory_aspx.@__initialized == false)) {
                 dependencies = new string[1];
                 dependencies[0] = "~/passwords/shared/viewfailedresethistory.aspx";
@@ -737,7 +736,7 @@ namespace ASP {
             this.@__BuildControlTree(this);
             // Registers the files this page depends on. If any of them changes, the page type is
             // rebuilt on the next request.
-            this.AddWrappedFileDependencies(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(@__fileDependencies));
+            this.AddWrappedFileDependencies(@__fileDependencies);
             // Turns on request validation for this page. Form, query string and cookie values are
             // checked when they are first read, and input that looks like markup raises an
             // HttpRequestValidationException instead of reaching the handlers.

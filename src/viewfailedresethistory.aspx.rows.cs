@@ -16,7 +16,7 @@ namespace ASP {
                 <table cellpadding=""0"" cellspacing =""0"" style=""border: 0px;"">
                     <tr>
                         <td style=""vertical-align: top;"" class=""fieldColumn"">");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 21848, 184, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 21848, 184, true);
             return @__ctrl;
         }
         
@@ -32,7 +32,7 @@ namespace ASP {
             @__ctrl.ID = "AccountTypeLabel";
             @__ctrl.Text = "Account Type";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "font-weight: 700;");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 22032, 106, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 22032, 106, false);
             return @__ctrl;
         }
         
@@ -48,7 +48,7 @@ namespace ASP {
                             <table cellpadding=""0"" cellspacing =""0"" style=""border: 0px;"">
                             <tr>
 	                            <td style=""vertical-align: top;"">");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 22138, 274, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 22138, 274, true);
             return @__ctrl;
         }
         
@@ -64,7 +64,7 @@ namespace ASP {
             @__ctrl.ID = "AccountType1Image";
             @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.AbsMiddle;
             @__ctrl.ImageUrl = "~/images/spacer.gif";
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 22412, 105, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 22412, 105, false);
             return @__ctrl;
         }
         
@@ -76,7 +76,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(@"&nbsp;</td>
 	                            <td style=""vertical-align: top;"">");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 22517, 75, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 22517, 75, true);
             return @__ctrl;
         }
         
@@ -89,7 +89,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.AccountType1 = @__ctrl;
             @__ctrl.ID = "AccountType1";
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 22592, 44, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 22592, 44, false);
             return @__ctrl;
         }
         
@@ -104,7 +104,7 @@ namespace ASP {
                             </table>
                         </td>
                         <td style=""vertical-align: top;"" class=""spacerColumn"">");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 22636, 189, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 22636, 189, true);
             return @__ctrl;
         }
         
@@ -120,7 +120,7 @@ namespace ASP {
             @__ctrl.ID = "AccountTypeImage";
             @__ctrl.ImageUrl = "~/images/compare_same.png";
             @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.TextTop;
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 22825, 108, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 22825, 108, false);
             return @__ctrl;
         }
         
@@ -135,7 +135,7 @@ namespace ASP {
                             <table cellpadding=""0"" cellspacing =""0"" style=""border: 0px;"">
                             <tr>
 	                            <td style=""vertical-align: top;"">");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 22933, 274, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 22933, 274, true);
             return @__ctrl;
         }
         
@@ -158,7 +158,7 @@ namespace ASP {
             @__ctrl.ID = "AccountType2Image";
             @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.AbsMiddle;
             @__ctrl.ImageUrl = "~/images/spacer.gif";
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 23207, 105, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 23207, 105, false);
             return @__ctrl;
         }
         
@@ -171,7 +171,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(@"&nbsp;</td>
 	                            <td style=""vertical-align: top;"">");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 23312, 75, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 23312, 75, true);
             return @__ctrl;
         }
         
@@ -186,7 +186,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.AccountType2 = @__ctrl;
             @__ctrl.ID = "AccountType2";
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 23387, 44, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 23387, 44, false);
             return @__ctrl;
         }
         
@@ -205,7 +205,7 @@ namespace ASP {
                     </tr>
                 </table>
             ");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 23431, 176, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 23431, 176, true);
             return @__ctrl;
         }
         
@@ -263,7 +263,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl11);
             @__parser.AddParsedSubObject(@__ctrl12);
             @__parser.AddParsedSubObject(@__ctrl13);
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 21808, 1805, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 21808, 1805, false);
             return @__ctrl;
         }
         
@@ -276,7 +276,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl(@"
 
             ");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 23613, 16, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 23613, 16, true);
             return @__ctrl;
         }
         
@@ -292,7 +292,7 @@ namespace ASP {
                 <table cellpadding=""0"" cellspacing =""0"" style=""border: 0px;"">
                     <tr>
                         <td style=""vertical-align: top;"" class=""fieldColumn"">");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 23661, 184, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 23661, 184, true);
             return @__ctrl;
         }
         
@@ -310,7 +310,7 @@ namespace ASP {
             @__ctrl.ID = "URLLabel";
             @__ctrl.Text = "URL";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "font-weight: 700;");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 23845, 89, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 23845, 89, false);
             return @__ctrl;
         }
         
@@ -319,7 +319,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(@"</td>
                         <td style=""vertical-align: top;"" class=""recordColumn"">");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 23934, 85, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 23934, 85, true);
             return @__ctrl;
         }
         
@@ -333,7 +333,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.URL1 = @__ctrl;
             @__ctrl.ID = "URL1";
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 24019, 36, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 24019, 36, false);
             return @__ctrl;
         }
         
@@ -342,7 +342,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(@"</td>
                         <td style=""vertical-align: top;"" class=""spacerColumn"">");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 24055, 85, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 24055, 85, true);
             return @__ctrl;
         }
         
@@ -361,7 +361,7 @@ namespace ASP {
             @__ctrl.ID = "URLImage";
             @__ctrl.ImageUrl = "~/images/compare_same.png";
             @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.TextTop;
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 24140, 100, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 24140, 100, false);
             return @__ctrl;
         }
         
@@ -370,7 +370,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(@"</td>
                         <td style=""vertical-align: top;"" class=""recordColumn"">");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 24240, 85, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 24240, 85, true);
             return @__ctrl;
         }
         
@@ -383,7 +383,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.URL2 = @__ctrl;
             @__ctrl.ID = "URL2";
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 24325, 36, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 24325, 36, false);
             return @__ctrl;
         }
         
@@ -398,7 +398,7 @@ namespace ASP {
                     </tr>
                 </table>
             ");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 24361, 72, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 24361, 72, true);
             return @__ctrl;
         }
         
@@ -445,7 +445,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl7);
             @__parser.AddParsedSubObject(@__ctrl8);
             @__parser.AddParsedSubObject(@__ctrl9);
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 23629, 810, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 23629, 810, false);
             return @__ctrl;
         }
         
@@ -458,7 +458,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl(@"
 
             ");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 24439, 16, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 24439, 16, true);
             return @__ctrl;
         }
         
@@ -473,7 +473,7 @@ namespace ASP {
                 <table cellpadding=""0"" cellspacing =""0"" style=""border: 0px;"">
                     <tr>
                         <td style=""vertical-align: top;"" class=""fieldColumn"">");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 24492, 184, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 24492, 184, true);
             return @__ctrl;
         }
         
@@ -490,7 +490,7 @@ namespace ASP {
             @__ctrl.ID = "PasswordLabel";
             @__ctrl.Text = "Password";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "font-weight: 700;");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 24676, 99, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 24676, 99, false);
             return @__ctrl;
         }
         
@@ -499,7 +499,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(@"</td>
                         <td style=""vertical-align: top;"" class=""recordColumn"">");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 24775, 85, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 24775, 85, true);
             return @__ctrl;
         }
         
@@ -512,7 +512,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.Password1 = @__ctrl;
             @__ctrl.ID = "Password1";
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 24860, 41, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 24860, 41, false);
             return @__ctrl;
         }
         
@@ -521,7 +521,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(@"</td>
                         <td style=""vertical-align: top;"" class=""spacerColumn"">");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 24901, 85, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 24901, 85, true);
             return @__ctrl;
         }
         
@@ -538,7 +538,7 @@ namespace ASP {
             @__ctrl.ID = "PasswordImage";
             @__ctrl.ImageUrl = "~/images/compare_same.png";
             @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.TextTop;
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 24986, 105, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 24986, 105, false);
             return @__ctrl;
         }
         
@@ -547,7 +547,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(@"</td>
                         <td style=""vertical-align: top;"" class=""recordColumn"">");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 25091, 85, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 25091, 85, true);
             return @__ctrl;
         }
         
@@ -560,7 +560,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.Password2 = @__ctrl;
             @__ctrl.ID = "Password2";
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 25176, 41, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 25176, 41, false);
             return @__ctrl;
         }
         
@@ -574,7 +574,7 @@ namespace ASP {
                     </tr>
                 </table>
             ");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 25217, 72, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 25217, 72, true);
             return @__ctrl;
         }
         
@@ -619,7 +619,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl7);
             @__parser.AddParsedSubObject(@__ctrl8);
             @__parser.AddParsedSubObject(@__ctrl9);
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 24455, 840, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 24455, 840, false);
             return @__ctrl;
         }
         
@@ -632,7 +632,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl(@"
             
             ");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 25295, 28, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 25295, 28, true);
             return @__ctrl;
         }
         
@@ -647,7 +647,7 @@ namespace ASP {
                 <table cellpadding=""0"" cellspacing =""0"" style=""border: 0px;"">
                     <tr>
                         <td style=""vertical-align: top;"" class=""fieldColumn"">");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 25362, 184, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 25362, 184, true);
             return @__ctrl;
         }
         
@@ -664,7 +664,7 @@ namespace ASP {
             @__ctrl.ID = "ExpiryDateLabel";
             @__ctrl.Text = "Expiry Date";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "font-weight: 700;");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 25546, 104, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 25546, 104, false);
             return @__ctrl;
         }
         
@@ -673,7 +673,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(@"</td>
                         <td style=""vertical-align: top;"" class=""recordColumn"">");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 25650, 85, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 25650, 85, true);
             return @__ctrl;
         }
         
@@ -686,7 +686,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.ExpiryDate1 = @__ctrl;
             @__ctrl.ID = "ExpiryDate1";
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 25735, 43, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 25735, 43, false);
             return @__ctrl;
         }
         
@@ -695,7 +695,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(@"</td>
                         <td style=""vertical-align: top;"" class=""spacerColumn"">");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 25778, 85, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 25778, 85, true);
             return @__ctrl;
         }
         
@@ -712,7 +712,7 @@ namespace ASP {
             @__ctrl.ID = "ExpiryDateImage";
             @__ctrl.ImageUrl = "~/images/compare_same.png";
             @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.TextTop;
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 25863, 107, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 25863, 107, false);
             return @__ctrl;
         }
         
@@ -721,7 +721,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(@"</td>
                         <td style=""vertical-align: top;"" class=""recordColumn"">");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 25970, 85, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 25970, 85, true);
             return @__ctrl;
         }
         
@@ -734,7 +734,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.ExpiryDate2 = @__ctrl;
             @__ctrl.ID = "ExpiryDate2";
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 26055, 43, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 26055, 43, false);
             return @__ctrl;
         }
         
@@ -748,7 +748,7 @@ namespace ASP {
                     </tr>
                 </table>
             ");
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 26098, 72, true);
+            __PageInspector_SetTraceData(@__ctrl, null, 26098, 72, true);
             return @__ctrl;
         }
         
@@ -793,7 +793,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl7);
             @__parser.AddParsedSubObject(@__ctrl8);
             @__parser.AddParsedSubObject(@__ctrl9);
-            ((global::ASP.passwords_shared_viewfailedresethistory_aspx)(this)).__PageInspector_SetTraceData(@__ctrl, null, 25323, 853, false);
+            __PageInspector_SetTraceData(@__ctrl, null, 25323, 853, false);
             return @__ctrl;
         }
     }
